@@ -37,6 +37,15 @@ namespace PddRepository.Model
 			    return _questions;
 			}
 		}
+
+		/// <summary> Заполняет коллекцию вопросами 1..MaxQuestions, по BiletQuestionsCount в билете. </summary>
+		private void FillQuestionsDictionary(Dictionary<int, Question> questions)
+		{
+			for (int id = 1; id <= MaxQuestions; id++)
+			{
+				questions.Add(id, new Question(id, (id - 1) / BiletQuestionsCount + 1));
+			}
+		}
 		
 		private Dictionary<int, Bilet> _bilets;
 

@@ -16,10 +16,10 @@ namespace PddRepository.Model
         /// </summary>
         public List<Question> GetPddThemeQuestions(int theme)
         {            
-            // The 100 is only a starting capacity, not a limit. The PddThemeEnterAndLeave case
-            // adds 113 entries and PddThemeMovementOnMagistral adds 108, so for those two the list
-            // grows past it. Every other case stays below 100; the next largest is
-            // PddThemeTransportBreaks with 64.
+            // The 100 is only a starting capacity, not a limit. The
+            // PddThemeMovementAndManeuvering case adds 113 entries and PddThemeIntersections adds
+            // 108, so for those two the list grows past it. Every other case stays below 100; the
+            // next largest is PddThemePrioritySigns with 64.
             List<Question> questions = new List<Question>(100);
 
             // There is no default branch. A theme value that matches none of the cases returns the
@@ -31,14 +31,14 @@ namespace PddRepository.Model
             {
                 // 46 entries in six groups separated by blank lines. The grouping changes nothing
                 // at run time. Several pairs are shared with other themes, for example [9][0],
-                // [28][1] and [33][0] with PddThemeTransportBreaks.
-                case (int)Themes.Themes.PddThemeBefjne:
+                // [28][1] and [33][0] with PddThemePrioritySigns.
+                case (int)Themes.Themes.PddThemeGeneralProvisions:
                         {
                             questions.Add(BiletsList[1].QuestionsList[14]);
                             questions.Add(BiletsList[2].QuestionsList[0]);
                             questions.Add(BiletsList[9].QuestionsList[0]);
                             // BiletsList[5].QuestionsList[14] is also returned for
-                            // PddThemeSectionTwoTraficStads. Topics do not split the tickets into
+                            // PddThemeSpecialSignals. Topics do not split the tickets into
                             // separate sets: one question can belong to several themes, and
                             // removing it from one case leaves it in the others.
                             questions.Add(BiletsList[5].QuestionsList[14]);
@@ -71,7 +71,7 @@ namespace PddRepository.Model
                             questions.Add(BiletsList[36].QuestionsList[3]);
                             // These two pairs and the two after the blank line, [3][0], [30][0],
                             // [33][9] and [39][9], are also the first four entries of
-                            // PddThemeOvertaking, in the same order.
+                            // PddThemeVehiclePosition, in the same order.
                             questions.Add(BiletsList[3].QuestionsList[0]);                            
                             questions.Add(BiletsList[30].QuestionsList[0]);
 
@@ -99,7 +99,7 @@ namespace PddRepository.Model
                         }
 
                 // 20 entries, all taken from position 0, 17 or 19 of a ticket.
-                case (int)Themes.Themes.PddThemeSectionOneEdictOnDriving:
+                case (int)Themes.Themes.PddThemeDriverDuties:
                         {
                             questions.Add(BiletsList[39].QuestionsList[0]);
                             questions.Add(BiletsList[1].QuestionsList[0]);
@@ -124,8 +124,8 @@ namespace PddRepository.Model
                             break;
                         }
                 // 19 entries. BiletsList[5].QuestionsList[14] here is the same pair that
-                // PddThemeBefjne adds.
-                case (int)Themes.Themes.PddThemeSectionTwoTraficStads:
+                // PddThemeGeneralProvisions adds.
+                case (int)Themes.Themes.PddThemeSpecialSignals:
                         {
                             questions.Add(BiletsList[2].QuestionsList[5]);
                             questions.Add(BiletsList[32].QuestionsList[5]);
@@ -148,18 +148,18 @@ namespace PddRepository.Model
                             questions.Add(BiletsList[13].QuestionsList[15]);                            
                             break;
                         }
-                case (int)Themes.Themes.PddThemeSectionTwoUserOfVehicle:
+                case (int)Themes.Themes.PddThemePedestrianDuties:
                         {
                             // This theme has a single entry, so its result always holds exactly
                             // one question. The same pair is the first Add of
-                            // PddThemeMovementOnMagistral, so that topic's list opens with this
+                            // PddThemeIntersections, so that topic's list opens with this
                             // question too.
                             questions.Add(BiletsList[12].QuestionsList[13]);
                             break;
                         }
                 case (int)Themes.Themes.PddThemeSectionFourTraficLite:
                         {
-                            // This case and PddThemeTransportMarchingArray list the same ten pairs
+                            // This case and PddThemeRailwayCrossings list the same ten pairs
                             // in the same order. They are written out separately, so an edit to
                             // one leaves the other unchanged.
                             questions.Add(BiletsList[4].QuestionsList[15]);
@@ -176,9 +176,9 @@ namespace PddRepository.Model
                         }
                 // 61 entries in seven groups. The blank lines between groups have no effect, and
                 // the result is one flat list. Every pair is position 4, 5 or 12 of a ticket. Many
-                // of the position-12 pairs are also in PddThemeMovementOnMagistral, for example
+                // of the position-12 pairs are also in PddThemeIntersections, for example
                 // [8][12] and [12][12].
-                case (int)Themes.Themes.PddThemeSectionOneThachArraws:
+                case (int)Themes.Themes.PddThemeTrafficLightAndController:
                         {
                             questions.Add(BiletsList[0].QuestionsList[5]);
                             questions.Add(BiletsList[8].QuestionsList[12]);
@@ -249,8 +249,8 @@ namespace PddRepository.Model
                             questions.Add(BiletsList[29].QuestionsList[5]);
                             break;
                         }
-                // 8 entries. BiletsList[38].QuestionsList[15] is also in PddThemeManClean.
-                case (int)Themes.Themes.PddThemeSectionTwoFinishStory:
+                // 8 entries. BiletsList[38].QuestionsList[15] is also in PddThemeMotorway.
+                case (int)Themes.Themes.PddThemeHazardLights:
                         {
                             questions.Add(BiletsList[15].QuestionsList[6]);
                             questions.Add(BiletsList[38].QuestionsList[6]);
@@ -265,8 +265,8 @@ namespace PddRepository.Model
                 // The largest case, with 113 entries, so the list grows past its starting capacity
                 // of 100. [33][10] is the only position 10 taken in this case. [17][5], [6][12]
                 // and [1][5] come from positions that other themes also use, such as
-                // PddThemeThachArraws for [17][5].
-                case (int)Themes.Themes.PddThemeEnterAndLeave:
+                // PddThemeTrafficLightAndController for [17][5].
+                case (int)Themes.Themes.PddThemeMovementAndManeuvering:
                         {
                             questions.Add(BiletsList[1].QuestionsList[6]);
                             questions.Add(BiletsList[3].QuestionsList[6]);
@@ -393,10 +393,10 @@ namespace PddRepository.Model
                             questions.Add(BiletsList[36].QuestionsList[8]);
                             break;
                         }
-                // 30 entries. The first four repeat pairs that PddThemeBefjne also adds, and
-                // [4][10], [7][10] and [18][10] are position-10 pairs that PddThemeForwardMotion
+                // 30 entries. The first four repeat pairs that PddThemeGeneralProvisions also adds,
+                // and [4][10], [7][10] and [18][10] are position-10 pairs that PddThemeOvertaking
                 // does not list.
-                case (int)Themes.Themes.PddThemeOvertaking:
+                case (int)Themes.Themes.PddThemeVehiclePosition:
                         {
                             questions.Add(BiletsList[3].QuestionsList[0]);
                             questions.Add(BiletsList[30].QuestionsList[0]);
@@ -434,7 +434,7 @@ namespace PddRepository.Model
                         }
                 // 19 entries. All but one are position 9 or 15 of a ticket; [32][2] is the
                 // exception.
-                case (int)Themes.Themes.PddThemeRulesOfStartingTraffic:
+                case (int)Themes.Themes.PddThemeSpeed:
                         {
                             questions.Add(BiletsList[9].QuestionsList[9]);
                             questions.Add(BiletsList[36].QuestionsList[9]);
@@ -457,7 +457,7 @@ namespace PddRepository.Model
                             questions.Add(BiletsList[16].QuestionsList[9]);
                             break;
                         }
-                case (int)Themes.Themes.PddThemeForwardMotion:
+                case (int)Themes.Themes.PddThemeOvertaking:
                         {
                             // Most entries here take position 10 of a ticket, but [29][6] and
                             // [9][1] come from other positions. Position 10 of tickets 4, 7, 18,
@@ -505,7 +505,7 @@ namespace PddRepository.Model
                             break;
                         }
                 // 46 entries, mostly position 11. [6][11], [21][11], [34][11] and [4][2] are also
-                // returned for PddThemeStope.
+                // returned for PddThemeProhibitorySigns.
                 case (int)Themes.Themes.PddThemeStopParking:
                         {
                             questions.Add(BiletsList[2].QuestionsList[15]);
@@ -561,8 +561,8 @@ namespace PddRepository.Model
                         }
                 // 108 entries, more than the starting capacity of 100. Almost every entry is
                 // position 12, 13 or 14 of a ticket. The first pair is the single question of
-                // PddThemeSectionTwoUserOfVehicle.
-                case (int)Themes.Themes.PddThemeMovementOnMagistral:
+                // PddThemePedestrianDuties.
+                case (int)Themes.Themes.PddThemeIntersections:
                         {
                             questions.Add(BiletsList[12].QuestionsList[13]);
                             questions.Add(BiletsList[11].QuestionsList[12]);
@@ -685,8 +685,8 @@ namespace PddRepository.Model
                             break;
                         }
                 // 5 entries. BiletsList[7].QuestionsList[13] is also in
-                // PddThemeMovementOnMagistral.
-                case (int)Themes.Themes.PddThemeFireAlarm:
+                // PddThemeIntersections.
+                case (int)Themes.Themes.PddThemeCrossingsAndStops:
                         {
                             questions.Add(BiletsList[7].QuestionsList[13]);
                             questions.Add(BiletsList[29].QuestionsList[15]);
@@ -695,7 +695,7 @@ namespace PddRepository.Model
                             questions.Add(BiletsList[37].QuestionsList[15]);
                             break;
                         }
-                case (int)Themes.Themes.PddThemeTransportMarchingArray:
+                case (int)Themes.Themes.PddThemeRailwayCrossings:
                         {
                             // Same ten pairs, in the same order, as PddThemeSectionFourTraficLite.
                             // Neither case refers to the other, so both must be edited if both are
@@ -713,8 +713,8 @@ namespace PddRepository.Model
                             break;
                         }
                 // 13 entries, all position 15 except [8][3]. BiletsList[15].QuestionsList[15] is
-                // also added by PddThemeBefjne, and [2][15] by PddThemeStopParking.
-                case (int)Themes.Themes.PddThemeManClean:
+                // also added by PddThemeGeneralProvisions, and [2][15] by PddThemeStopParking.
+                case (int)Themes.Themes.PddThemeMotorway:
                         {
                             questions.Add(BiletsList[13].QuestionsList[15]);
                             questions.Add(BiletsList[2].QuestionsList[15]);
@@ -732,7 +732,7 @@ namespace PddRepository.Model
                             break;
                         }
                 // 4 entries, each position 15 of a different ticket.
-                case (int)Themes.Themes.PddThemeTransportAllow:
+                case (int)Themes.Themes.PddThemeResidentialZones:
                         {
                             questions.Add(BiletsList[3].QuestionsList[15]);
                             questions.Add(BiletsList[20].QuestionsList[15]);
@@ -740,9 +740,9 @@ namespace PddRepository.Model
                             questions.Add(BiletsList[6].QuestionsList[15]);
                             break;
                         }
-                // 10 entries. [22][1] also appears under PddThemeTrafficLight and
-                // PddThemeMovementOnMagistral, and [14][15] under PddThemeEnterAndLeave.
-                case (int)Themes.Themes.PddThemeSoucheconDraiving:
+                // 10 entries. [22][1] also appears under PddThemeWarningSigns and
+                // PddThemeIntersections, and [14][15] under PddThemeMovementAndManeuvering.
+                case (int)Themes.Themes.PddThemeRouteVehiclesPriority:
                         {
                             questions.Add(BiletsList[22].QuestionsList[1]);
                             questions.Add(BiletsList[16].QuestionsList[15]);
@@ -756,13 +756,13 @@ namespace PddRepository.Model
                             questions.Add(BiletsList[17].QuestionsList[15]);
                             break;
                         }
-                case (int)Themes.Themes.PddThemeFactorsWetherThathEffect:
+                case (int)Themes.Themes.PddThemeLightsAndSignals:
                         {
                             // All 23 entries are position 16 of a ticket. Position 16 of the other
-                            // 17 tickets is spread over PddThemeBad, PddThemeOfCaruses,
-                            // PddThemeUseOfSeatBeltAndChaeld, PddThemeTrolleyBackver,
-                            // PddThemeClintToBowls and PddThemeBefjne. Between them these cases
-                            // account for position 16 of all 40 tickets.
+                            // 17 tickets is spread over PddThemeTowing, PddThemeTrainingDriving,
+                            // PddThemePassengerTransport, PddThemeCargoTransport,
+                            // PddThemeCyclistsCartsAnimals and PddThemeGeneralProvisions. Between them
+                            // these cases account for position 16 of all 40 tickets.
                             questions.Add(BiletsList[0].QuestionsList[16]);
                             questions.Add(BiletsList[33].QuestionsList[16]);
                             questions.Add(BiletsList[7].QuestionsList[16]);
@@ -791,8 +791,8 @@ namespace PddRepository.Model
                             break;
                         }
                 // 8 entries, all position 16, with no ticket shared with
-                // PddThemeFactorsWetherThathEffect.
-                case (int)Themes.Themes.PddThemeBad:
+                // PddThemeLightsAndSignals.
+                case (int)Themes.Themes.PddThemeTowing:
                         {
                             questions.Add(BiletsList[16].QuestionsList[16]);
                             questions.Add(BiletsList[39].QuestionsList[16]);
@@ -806,13 +806,13 @@ namespace PddRepository.Model
                             break;
                         }
                 // A single entry, so the result always holds exactly one question.
-                case (int)Themes.Themes.PddThemeOfCaruses:
+                case (int)Themes.Themes.PddThemeTrainingDriving:
                         {
                             questions.Add(BiletsList[2].QuestionsList[16]);
                             break;
                         }
                 // 3 entries, all position 16.
-                case (int)Themes.Themes.PddThemeUseOfSeatBeltAndChaeld:
+                case (int)Themes.Themes.PddThemePassengerTransport:
                         {
                             questions.Add(BiletsList[8].QuestionsList[16]);
                             questions.Add(BiletsList[15].QuestionsList[16]);                            
@@ -820,7 +820,7 @@ namespace PddRepository.Model
                             break;
                         }
                 // 3 entries, all position 16.
-                case (int)Themes.Themes.PddThemeTrolleyBackver:
+                case (int)Themes.Themes.PddThemeCargoTransport:
                         {
                             questions.Add(BiletsList[31].QuestionsList[16]);
                             questions.Add(BiletsList[6].QuestionsList[16]);
@@ -828,7 +828,7 @@ namespace PddRepository.Model
                             break;
                         }
                 // 3 entries, from three different positions: 4, 16 and 1.
-                case (int)Themes.Themes.PddThemeClintToBowls:
+                case (int)Themes.Themes.PddThemeCyclistsCartsAnimals:
                         {
                             questions.Add(BiletsList[27].QuestionsList[4]);
                             questions.Add(BiletsList[36].QuestionsList[16]);
@@ -836,7 +836,7 @@ namespace PddRepository.Model
                             break;
                         }
                 // 19 entries, every one position 19, added in ascending ticket order.
-                case (int)Themes.Themes.PddThemeCrossingThRoad:
+                case (int)Themes.Themes.PddThemeMedicine:
                         {
                             questions.Add(BiletsList[0].QuestionsList[19]);
                             questions.Add(BiletsList[2].QuestionsList[19]);
@@ -860,19 +860,19 @@ namespace PddRepository.Model
                             break;
                         }
                 // 36 entries drawn from many positions, mostly 1 and 10.
-                case (int)Themes.Themes.PddThemeTrafficLight:
+                case (int)Themes.Themes.PddThemeWarningSigns:
                         {
                             questions.Add(BiletsList[37].QuestionsList[1]);
                             questions.Add(BiletsList[16].QuestionsList[10]);
                             questions.Add(BiletsList[23].QuestionsList[1]);
                             questions.Add(BiletsList[9].QuestionsList[10]);
                             // BiletsList[24].QuestionsList[15] appears in four themes: this one,
-                            // PddThemeSectionFourTraficLite, PddThemeTransportMarchingArray and
-                            // PddThemeTransportBreaks.
+                            // PddThemeSectionFourTraficLite, PddThemeRailwayCrossings and
+                            // PddThemePrioritySigns.
                             questions.Add(BiletsList[24].QuestionsList[15]);
                             questions.Add(BiletsList[36].QuestionsList[1]);
                             // BiletsList[22].QuestionsList[1] is also listed under
-                            // PddThemeSoucheconDraiving and PddThemeMovementOnMagistral.
+                            // PddThemeRouteVehiclesPriority and PddThemeIntersections.
                             questions.Add(BiletsList[22].QuestionsList[1]);
                             questions.Add(BiletsList[11].QuestionsList[10]);
                             questions.Add(BiletsList[16].QuestionsList[13]);
@@ -908,10 +908,10 @@ namespace PddRepository.Model
                             questions.Add(BiletsList[32].QuestionsList[1]);
                             break;
                         }
-                // 64 entries, the largest case after PddThemeEnterAndLeave and
-                // PddThemeMovementOnMagistral. Pairs such as [30][8] and [32][11] are also listed
-                // under PddThemeEnterAndLeave and PddThemeStopParking.
-                case (int)Themes.Themes.PddThemeTransportBreaks:
+                // 64 entries, the largest case after PddThemeMovementAndManeuvering and
+                // PddThemeIntersections. Pairs such as [30][8] and [32][11] are also listed
+                // under PddThemeMovementAndManeuvering and PddThemeStopParking.
+                case (int)Themes.Themes.PddThemePrioritySigns:
                         {
                             questions.Add(BiletsList[0].QuestionsList[14]);
                             questions.Add(BiletsList[2].QuestionsList[14]);
@@ -987,7 +987,7 @@ namespace PddRepository.Model
                         }
                 // 58 entries, mostly position 2, with others at positions 1, 3, 4, 8, 9, 10, 11
                 // and 16.
-                case (int)Themes.Themes.PddThemeStope:
+                case (int)Themes.Themes.PddThemeProhibitorySigns:
                         {
                             questions.Add(BiletsList[13].QuestionsList[2]);
                             questions.Add(BiletsList[30].QuestionsList[2]);
@@ -1059,8 +1059,8 @@ namespace PddRepository.Model
                             break;
                         }
                 // 39 entries spread over many positions. Many pairs repeat ones in other themes,
-                // for example [7][12] from PddThemeThachArraws.
-                case (int)Themes.Themes.PddThemeMovement:
+                // for example [7][12] from PddThemeTrafficLightAndController.
+                case (int)Themes.Themes.PddThemeMandatorySigns:
                         {
                             questions.Add(BiletsList[4].QuestionsList[3]);
                             questions.Add(BiletsList[7].QuestionsList[12]);
@@ -1102,7 +1102,7 @@ namespace PddRepository.Model
                             questions.Add(BiletsList[24].QuestionsList[13]);
                             questions.Add(BiletsList[10].QuestionsList[3]);
                             // [0][9], [11][9] and [18][9] are also listed under
-                            // PddThemeRulesOfStartingTraffic.
+                            // PddThemeSpeed.
                             questions.Add(BiletsList[0].QuestionsList[9]);                            
                             questions.Add(BiletsList[7].QuestionsList[1]);
                             questions.Add(BiletsList[11].QuestionsList[9]);

@@ -97,9 +97,7 @@ namespace PddRepository.Model
 			// Next's upper bound is exclusive, so with 800 questions no ranges from 1 to 800.
 			int no = random.Next(0, QuestionsCount) + 1;
 
-			var question = Questions[no];
-
-			return question;
+			return Questions[no];
         }
 
         /// <summary> Возвращает один случайный билет. </summary>
@@ -110,9 +108,7 @@ namespace PddRepository.Model
             // same way as the question lookup.
             int no = random.Next(0, BiletsCount) + 1;
 
-            var bilet = Bilets[no];
-
-            return bilet;
+            return Bilets[no];
         }
 
 
@@ -130,10 +126,9 @@ namespace PddRepository.Model
                 // Next(0, 0) returns 0 and indexing the empty list throws.
                 var r = random.Next(0, allKeys.Count);
                 var questionNo = allKeys[r];
-                var q = Questions[questionNo];
                 // The practice is numbered again from 1 to questionsCount in draw order, whatever
                 // Id each question has.
-                questions.Add(i + 1, q);
+                questions.Add(i + 1, Questions[questionNo]);
                 // Removing the picked key means no question appears twice in one practice, and the
                 // next draw covers only the keys still left.
                 allKeys.RemoveAt(r);
@@ -150,10 +145,10 @@ namespace PddRepository.Model
         {
             // The marathon is every question in shuffled order. The caption set by
             // GetRandomQuestions is replaced afterwards.
-            var questions = GetRandomQuestions(QuestionsCount);
-            questions.Caption = "Марафон 800";
+            var practice = GetRandomQuestions(QuestionsCount);
+            practice.Caption = "Марафон 800";
 
-            return questions;
+            return practice;
         }
 
 

@@ -188,7 +188,7 @@ namespace PddRepository.Model
                     new PddTheme("17. Движение в жилых зонах", 17, GetPddThemeQuestions(17)), 
                     new PddTheme("18. Приоритет маршрутных ТС", 18, GetPddThemeQuestions(18)), 
                     new PddTheme("19. Фары и сигнал", 19, GetPddThemeQuestions(19)), 
-                    new PddTheme("20. Буксировка", BiletQuestionsCount, GetPddThemeQuestions(BiletQuestionsCount)),
+                    new PddTheme("20. Буксировка", 20, GetPddThemeQuestions(20)),
                     new PddTheme("21. Учебная езда", 21, GetPddThemeQuestions(21)), 
                     new PddTheme("22. Перевозка людей", 22, GetPddThemeQuestions(22)), 
                     new PddTheme("23. Перевозка грузов", 23, GetPddThemeQuestions(23)), 
